@@ -16,6 +16,8 @@ namespace HA485_Ctrl.Tests
     {
         public static frmMain Show()
         {
+            // The port list is static and the program makes one form: each form here starts it anew.
+            ((System.Collections.Generic.List<string>)typeof(frmMain).GetField("strlistPortName", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
             frmMain form = new frmMain();
             form.Show();
             Application.DoEvents();
