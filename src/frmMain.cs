@@ -240,7 +240,7 @@ namespace HA485_Ctrl
                         sp1.Close();
                     sp1.PortName = strlistPortName[cmbSerial.SelectedIndex];
                     sp1.BaudRate = Convert.ToInt32(cmbBaud.Items[cmbBaud.SelectedIndex].ToString());
-                    sp1.Parity = (Parity)cmbParity.SelectedIndex;
+                    sp1.Parity = new[] { Parity.None, Parity.Even, Parity.Odd }[cmbParity.SelectedIndex];
                     sp1.StopBits = StopBits.One;  //一位停止位
                     sp1.DataBits = 8;  //数据位数
                     if (sp1.IsOpen)

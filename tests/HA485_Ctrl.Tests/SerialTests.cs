@@ -49,6 +49,15 @@ namespace HA485_Ctrl.Tests
                 Assert.False((bool)port.IsOpen);
                 Assert.Equal("Open Port", open.Text);
                 Assert.Equal("Serial Port \"COM7\" has been closed!", status.Text);
+
+                UIComboBox parity = Ui.Get<UIComboBox>(form, "cmbParity");
+                foreach (Parity chosen in new[] { Parity.Even, Parity.Odd })
+                {
+                    parity.SelectedItem = chosen.ToString();
+                    Ui.Click(form, "btnOpen");
+                    Assert.Equal(chosen, (Parity)port.Parity);
+                    Ui.Click(form, "btnOpen");
+                }
             }
         }
 
