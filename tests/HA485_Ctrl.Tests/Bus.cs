@@ -49,10 +49,12 @@ namespace HA485_Ctrl.Tests
         }
 
         /// <summary>
-        /// Sends a device's frame, its CRC appended.
+        /// Sends a device's frame, its CRC appended, apart from the one before: the program reads 100 ms
+        /// after a frame's first byte and then drops what is left.
         /// </summary>
         public void Send(params byte[] frame)
         {
+            Thread.Sleep(200);
             device.Write(frame.Concat(CCRC16.CRC16(frame, frame.Length)).ToArray(), 0, frame.Length + 2);
             device.Flush();
         }
