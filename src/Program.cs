@@ -13,6 +13,12 @@ namespace HA485_Ctrl
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As on Windows, an exception that a handler lets through shows this dialog; Mono would quit.
+            Application.ThreadException += (sender, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
+            };
             Application.Run(new frmMain());
         }
     }
