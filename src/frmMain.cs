@@ -91,8 +91,8 @@ namespace HA485_Ctrl
         /// <summary>
         /// Lists PnP device names that contain "COM" and have a "(COMx)" part. Each accepted name
         /// is added to the returned array and to strlistPortName in the same order. That keeps the
-        /// static list aligned by index with cmbSerial items. Any exception, such as a name without
-        /// parentheses, returns null.
+        /// static list aligned by index with cmbSerial items. A name without a "(...)" part is
+        /// skipped. Any exception returns null.
         /// </summary>
         public static string[] MulGetHardwareInfo(HardwareEnum hardType, string propKey)
         {
@@ -108,7 +108,9 @@ namespace HA485_Ctrl
                         {
                             string PlugName = hardInfo.Properties[propKey].Value.ToString();
                             int i=PlugName.IndexOf('(');
-                            int j = PlugName.IndexOf(')');
+                            int j = PlugName.IndexOf(')', i + 1);
+                            if (i < 0 || j < 0)
+                                continue;
                             string PortName = PlugName.Substring(i+1,j-i-1); //COM1 or COM12 or COM123...
                             // Needs at least one character after "COM" inside the parentheses.
                             if (PortName.Length > 3 && PortName.StartsWith("COM"))
