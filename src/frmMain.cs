@@ -418,8 +418,9 @@ namespace HA485_Ctrl
                                 int i = Convert.ToInt32(((UIImageButton)item).Tag);
                                 if (sw_Output_arr[i - 1] > 0)
                                 {
-                                    // Output n is tested at bit n-1, e.g. output 3 tests mask 0x4.
-                                    if ((rcv & (1u << (sw_Output_arr[i - 1] - 1))) != 0)
+                                    // Output n is tested at bit n-1, e.g. output 3 tests mask 0x4. An
+                                    // output past 32 is not in this reply and shows OFF.
+                                    if (sw_Output_arr[i - 1] <= 32 && (rcv & (1u << (sw_Output_arr[i - 1] - 1))) != 0)
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
                                         ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
@@ -450,10 +451,11 @@ namespace HA485_Ctrl
                                 if (sw_Output_arr[i - 1] > 0)
                                 {
                                     // Selects the word and the bit within it, e.g. output 40 gives
-                                    // word 1, bit 7.
+                                    // word 1, bit 7. An output past 128 is not in this reply and
+                                    // shows OFF.
                                     uint arrId = (uint)(sw_Output_arr[i - 1] - 1) / 32;
                                     byte bits = (byte)((sw_Output_arr[i - 1]-1) - arrId * 32);
-                                    if ((rcv[arrId] & (1u << bits)) != 0)
+                                    if (arrId < rcv.Length && (rcv[arrId] & (1u << bits)) != 0)
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
                                         ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
