@@ -299,8 +299,7 @@ namespace HA485_Ctrl
             // covers the first 6 bytes and fills bytes 6 and 7. The matching reply carries 48 data
             // bytes from offset 3, which is what the full-reply branch below tests for.
             byte[] sendBytes = new byte[8] { 0xfe, 0x3, 0x0, 100,0, 24, 0, 0 };
-            byte[] commu_crc16 = new byte[2];
-            commu_crc16 = CCRC16.CRC16(sendBytes, 6);
+            byte[] commu_crc16 = CCRC16.CRC16(sendBytes, 6);
             sendBytes[6] = commu_crc16[0]; sendBytes[7] = commu_crc16[1];
             sp1.Write(sendBytes, 0, 8);
             string msgsend = ToHexString(sendBytes, 8);
@@ -485,8 +484,7 @@ namespace HA485_Ctrl
             // Function 5 with value 0xFF00 at address 100 is the factory reset request.
             // btnSave_Click sends the same frame at address 101.
             byte[] sendBytes = new byte[8] { 0xfe, 5, 0x0, 100, 0xff, 0, 0, 0 };
-            byte[] commu_crc16 = new byte[2];
-            commu_crc16 = CCRC16.CRC16(sendBytes, 6);
+            byte[] commu_crc16 = CCRC16.CRC16(sendBytes, 6);
             sendBytes[6] = commu_crc16[0]; sendBytes[7] = commu_crc16[1];
             sp1.Write(sendBytes, 0, 8);
 
@@ -569,8 +567,7 @@ namespace HA485_Ctrl
             sendBytes[45] = (byte)(debounce >> 8); sendBytes[46] = (byte)(debounce & 0xff);
             sendBytes[47] = (byte)(debounce >> 8); sendBytes[48] = (byte)(debounce & 0xff);
 
-            byte[] commu_crc16 = new byte[2];
-            commu_crc16 = CCRC16.CRC16(sendBytes, 49);
+            byte[] commu_crc16 = CCRC16.CRC16(sendBytes, 49);
             sendBytes[49] = commu_crc16[0]; sendBytes[50] = commu_crc16[1];
             sp1.Write(sendBytes, 0, 51);
 
@@ -601,9 +598,8 @@ namespace HA485_Ctrl
                     sendBytes[2 * i + 8] = 1;
                 }
             }
-            byte[] commu_crc16 = new byte[2];
             // The CRC covers 19 bytes and 21 are sent. The last array byte is never written.
-            commu_crc16 = CCRC16.CRC16(sendBytes, 19);
+            byte[] commu_crc16 = CCRC16.CRC16(sendBytes, 19);
             sendBytes[19] = commu_crc16[0]; sendBytes[20] = commu_crc16[1];
             sp1.Write(sendBytes, 0, 21);
             string msgsend = ToHexString(sendBytes, 21);
@@ -627,8 +623,7 @@ namespace HA485_Ctrl
             if (!flagOpenCom)
                 return;
             byte[] sendBytes = new byte[8] { 0xfe, 5, 0x0, 101, 0xff, 0, 0, 0 };
-            byte[] commu_crc16 = new byte[2];
-            commu_crc16 = CCRC16.CRC16(sendBytes, 6);
+            byte[] commu_crc16 = CCRC16.CRC16(sendBytes, 6);
             sendBytes[6] = commu_crc16[0]; sendBytes[7] = commu_crc16[1];
             sp1.Write(sendBytes, 0, 8);
             string msgsend = ToHexString(sendBytes, 8);
