@@ -198,7 +198,7 @@ namespace HA485_Ctrl
                 if (cmbSerial.Items.Count > 0)
                     cmbSerial.SelectedIndex = 0;
             }
-            pnTitle.Text = "HA485 Assistant V" + Application.ProductVersion.ToString();  
+            pnTitle.Text = "HA485 Assistant V" + Application.ProductVersion;  
             List<UIStyle> styles = UIStyles.PopularStyles();
             foreach (var item in styles)
             {
@@ -373,7 +373,7 @@ namespace HA485_Ctrl
                     cmbFEvt6.SelectedIndex = rcv_buf[31];cmbREvt6.SelectedIndex = rcv_buf[32];
 
                     // Big-endian version from offsets 47 and 48, e.g. 0x00 0xC8 gives 200.
-                    int version = (UInt16)((UInt16)rcv_buf[47] << 8 | (UInt16)rcv_buf[48]);
+                    int version = rcv_buf[47] << 8 | rcv_buf[48];
                     // A version counts only when bytes past offset 50 arrived and the value is
                     // 1..999. From 200 up, the adapter's own link settings group is shown.
                     if (read_cnt > 50 && version > 0 && version < 1000)
@@ -407,14 +407,14 @@ namespace HA485_Ctrl
                 {
                     if (rcv_buf[2] == 6)
                     {
-                        UInt32 rcv = (UInt32)((UInt32)rcv_buf[5] << 24) | (UInt32)((UInt32)rcv_buf[6] << 16) | (UInt32)((UInt32)rcv_buf[7] << 8) | (UInt32)(rcv_buf[8]);
+                        UInt32 rcv = (UInt32)rcv_buf[5] << 24 | (UInt32)rcv_buf[6] << 16 | (UInt32)rcv_buf[7] << 8 | rcv_buf[8];
                         foreach (Control item in this.uiTitlePanel2.Controls)
                         {
-                            if (item is UIImageButton)
+                            if (item is UIImageButton button)
                             {
                                 // The Tag of each image button is its switch number 1..6, set in
                                 // the designer.
-                                int i = Convert.ToInt32(((UIImageButton)item).Tag);
+                                int i = Convert.ToInt32(button.Tag);
                                 if (sw_Output_arr[i - 1] > 0)
                                 {
                                     // Output n is tested at bit n-1, e.g. output 3 tests mask 0x4. An
@@ -422,13 +422,13 @@ namespace HA485_Ctrl
                                     if (sw_Output_arr[i - 1] <= 32 && (rcv & (1u << (sw_Output_arr[i - 1] - 1))) != 0)
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                     else
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                 }
@@ -438,15 +438,15 @@ namespace HA485_Ctrl
                     else if (rcv_buf[2] == 0x12)
                     {
                         UInt32[] rcv = new UInt32[4];
-                        rcv[0] = (UInt32)((UInt32)rcv_buf[5] << 24) | (UInt32)((UInt32)rcv_buf[6] << 16) | (UInt32)((UInt32)rcv_buf[7] << 8) | (UInt32)(rcv_buf[8]);
-                        rcv[1] = (UInt32)((UInt32)rcv_buf[9] << 24) | (UInt32)((UInt32)rcv_buf[10] << 16) | (UInt32)((UInt32)rcv_buf[11] << 8) | (UInt32)(rcv_buf[12]);
-                        rcv[2] = (UInt32)((UInt32)rcv_buf[13] << 24) | (UInt32)((UInt32)rcv_buf[14] << 16) | (UInt32)((UInt32)rcv_buf[15] << 8) | (UInt32)(rcv_buf[16]);
-                        rcv[3] = (UInt32)((UInt32)rcv_buf[17] << 24) | (UInt32)((UInt32)rcv_buf[18] << 16) | (UInt32)((UInt32)rcv_buf[19] << 8) | (UInt32)(rcv_buf[20]);
+                        rcv[0] = (UInt32)rcv_buf[5] << 24 | (UInt32)rcv_buf[6] << 16 | (UInt32)rcv_buf[7] << 8 | rcv_buf[8];
+                        rcv[1] = (UInt32)rcv_buf[9] << 24 | (UInt32)rcv_buf[10] << 16 | (UInt32)rcv_buf[11] << 8 | rcv_buf[12];
+                        rcv[2] = (UInt32)rcv_buf[13] << 24 | (UInt32)rcv_buf[14] << 16 | (UInt32)rcv_buf[15] << 8 | rcv_buf[16];
+                        rcv[3] = (UInt32)rcv_buf[17] << 24 | (UInt32)rcv_buf[18] << 16 | (UInt32)rcv_buf[19] << 8 | rcv_buf[20];
                         foreach (Control item in this.uiTitlePanel2.Controls)
                         {
-                            if (item is UIImageButton)
+                            if (item is UIImageButton button)
                             {
-                                int i = Convert.ToInt32(((UIImageButton)item).Tag);
+                                int i = Convert.ToInt32(button.Tag);
                                 if (sw_Output_arr[i - 1] > 0)
                                 {
                                     // Selects the word and the bit within it, e.g. output 40 gives
@@ -457,13 +457,13 @@ namespace HA485_Ctrl
                                     if (arrId < rcv.Length && (rcv[arrId] & (1u << bits)) != 0)
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关ON_1;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                     else
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        ((UIImageButton)item).Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                 }
