@@ -339,7 +339,7 @@ namespace HA485_Ctrl
             // 
             this.uiImageButton1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uiImageButton1.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.uiImageButton1.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.uiImageButton1.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.uiImageButton1.Location = new System.Drawing.Point(1003, 36);
             this.uiImageButton1.Name = "uiImageButton1";
             this.uiImageButton1.Size = new System.Drawing.Size(115, 120);
@@ -355,7 +355,7 @@ namespace HA485_Ctrl
             // 
             this.uiImageButton2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uiImageButton2.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.uiImageButton2.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.uiImageButton2.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.uiImageButton2.Location = new System.Drawing.Point(813, 36);
             this.uiImageButton2.Name = "uiImageButton2";
             this.uiImageButton2.Size = new System.Drawing.Size(115, 120);
@@ -371,7 +371,7 @@ namespace HA485_Ctrl
             // 
             this.uiImageButton3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uiImageButton3.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.uiImageButton3.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.uiImageButton3.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.uiImageButton3.Location = new System.Drawing.Point(623, 36);
             this.uiImageButton3.Name = "uiImageButton3";
             this.uiImageButton3.Size = new System.Drawing.Size(115, 120);
@@ -387,7 +387,7 @@ namespace HA485_Ctrl
             // 
             this.uiImageButton4.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uiImageButton4.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.uiImageButton4.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.uiImageButton4.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.uiImageButton4.Location = new System.Drawing.Point(433, 36);
             this.uiImageButton4.Name = "uiImageButton4";
             this.uiImageButton4.Size = new System.Drawing.Size(115, 120);
@@ -403,7 +403,7 @@ namespace HA485_Ctrl
             // 
             this.uiImageButton5.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uiImageButton5.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.uiImageButton5.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.uiImageButton5.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.uiImageButton5.Location = new System.Drawing.Point(243, 36);
             this.uiImageButton5.Name = "uiImageButton5";
             this.uiImageButton5.Size = new System.Drawing.Size(115, 120);
@@ -419,7 +419,7 @@ namespace HA485_Ctrl
             // 
             this.btnSWSimulate.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnSWSimulate.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.btnSWSimulate.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+            this.btnSWSimulate.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
             this.btnSWSimulate.Location = new System.Drawing.Point(53, 36);
             this.btnSWSimulate.Name = "btnSWSimulate";
             this.btnSWSimulate.Size = new System.Drawing.Size(115, 120);

@@ -428,7 +428,7 @@ namespace HA485_Ctrl
                                     else
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                 }
@@ -463,7 +463,7 @@ namespace HA485_Ctrl
                                     else
                                     {
 #pragma warning disable CS0618 // 类型或成员已过时
-                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1__1_;
+                                        button.Image = global::HA485_Ctrl.Properties.Resources.开关OFF_1;
 #pragma warning restore CS0618 // 类型或成员已过时
                                     }
                                 }

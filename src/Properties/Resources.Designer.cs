@@ -58,9 +58,9 @@ namespace HA485_Ctrl.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap 开关OFF_1__1_ {
+        internal static System.Drawing.Bitmap 开关OFF_1 {
             get {
-                object obj = ResourceManager.GetObject("开关OFF_1__1_", resourceCulture);
+                object obj = ResourceManager.GetObject("开关OFF_1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
